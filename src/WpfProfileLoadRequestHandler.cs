@@ -11,6 +11,7 @@ using System.IO;
 using Velrato.Diagnostics.Interfaces;
 using Velrato.Services.Interfaces;
 using Utils;
+using Velrato.Profiles.Interfaces;
 
 namespace Velrato.Profiles.WPF
 {

@@ -1,0 +1,10 @@
+
+namespace Velrato.Services.Interfaces
+{
+    /// <summary>
+    /// A process step that a profile lists.
+    /// </summary>
+    public interface IProcessStep
+    {
+    }
+}

@@ -1,0 +1,10 @@
+
+namespace Velrato.Services.Interfaces
+{
+    /// <summary>
+    /// A service that a profile lists.
+    /// </summary>
+    public interface IServiceImpl
+    {
+    }
+}
