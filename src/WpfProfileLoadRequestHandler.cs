@@ -34,7 +34,11 @@ namespace Velrato.Profiles.WPF
             Check.AssertException(resourceFilePath.StartsWith(baseFolder, StringComparison.OrdinalIgnoreCase), "resource file outside working folder");
 
             Logger.WriteInformation("Loading:" + resourceFilePath);
-            ResourceDictionary resources = XamlReader.Load(XmlReader.Create(resourceFilePath)) as ResourceDictionary;
+            ResourceDictionary resources;
+            using (XmlReader reader = XmlReader.Create(resourceFilePath))
+            {
+                resources = XamlReader.Load(reader) as ResourceDictionary;
+            }
             // The profile id is the key of the entry in the resource dictionary.
             Check.AssertException(resources.Contains(profileId), "profile not exits");
             // Null if the entry is not a ProfileConfiguration, which then fails on
