@@ -20,8 +20,7 @@ namespace Velrato.Profiles.WPF
     {
 
         /// <summary>
-        /// Dictionary key shared with WpfProfileLoadRequestHandler, which reads it as the literal
-        /// "ResourceFileName"; both must change together.
+        /// Dictionary key of the file name, which WpfProfileLoadRequestHandler reads.
         /// </summary>
         public const string XAMLFILEPATHARGNAME = "ResourceFileName";
 

@@ -24,7 +24,7 @@ namespace Velrato.Profiles.WPF
         protected override object OnProcessRequest(ProfileLoadRequest request, IServiceLocatorService serviceLocator)
         {
             string profileId = request.ProfileId;
-            string resourceFile = ((Dictionary<string, object>)request.ProfileLoadArguments)["ResourceFileName"].ToString();
+            string resourceFile = ((Dictionary<string, object>)request.ProfileLoadArguments)[WpfBasedProfileLoadRequest.XAMLFILEPATHARGNAME].ToString();
             // A trailing separator is forced so the prefix test cannot match a sibling folder,
             // e.g. "C:\app" against "C:\app2\x.xaml".
             string baseFolder = Path.GetFullPath(Directory.GetCurrentDirectory())

@@ -9,7 +9,7 @@ namespace Velrato.Profiles.WPF.Tests
     public class WpfBasedProfileLoadRequestTests
     {
         /// <summary>
-        /// "ResourceFileName" is the literal key that WpfProfileLoadRequestHandler reads.
+        /// The key that WpfProfileLoadRequestHandler reads and that serialized requests hold.
         /// </summary>
         const string HandlerKey = "ResourceFileName";
 
