@@ -15,7 +15,7 @@ namespace Velrato.Profiles.WPF
     /// Request for loading a profile from a XAML resource file; the file name is kept in
     /// ProfileLoadArguments under XAMLFILEPATHARGNAME.
     /// </summary>
-    [ Serializable]
+    [Serializable]
     public class WpfBasedProfileLoadRequest : ProfileLoadRequest
     {
 
@@ -25,7 +25,7 @@ namespace Velrato.Profiles.WPF
         public const string XAMLFILEPATHARGNAME = "ResourceFileName";
 
         /// <summary>
-        /// the file path of the xaml containig the profile
+        /// the file path of the xaml containing the profile
         /// </summary>
         public string ResourceFileName
         {
@@ -33,19 +33,12 @@ namespace Velrato.Profiles.WPF
             // Dictionary<string, object>.
             get
             {
-
-                return (
-                        (Dictionary<string, object>)ProfileLoadArguments)
-                        [XAMLFILEPATHARGNAME].ToString();
+                return ((Dictionary<string, object>)ProfileLoadArguments)[XAMLFILEPATHARGNAME].ToString();
             }
 
             set
             {
-
-                (
-                        (Dictionary<string, object>)ProfileLoadArguments)
-                        [XAMLFILEPATHARGNAME] = value;
-
+                ((Dictionary<string, object>)ProfileLoadArguments)[XAMLFILEPATHARGNAME] = value;
             }
         }
 
